@@ -219,7 +219,9 @@ namespace QualityAndOrder.Tests
             Press("_13");
             Assert.False(IsSelected("_13"));
 
-            PressHouse("_101", "_150", "_201", "_101");
+            PressHouse("_101", "_150");
+            Assert.False(Find<Button>("_101").Parent.Visible);
+            PressHouse("_201", "_101");
             Assert.False(IsSelected("_101"));
             Assert.True(IsSelected("_150") && IsSelected("_201"));
         }
