@@ -57,9 +57,6 @@ namespace QualityAndOrder
         public QualityOrderForm()
         {
             InitializeComponent();
-            // Cross-thread checks are turned off here because SyncTask writes inHouseNumberLabel
-            // from the background thread.
-            Control.CheckForIllegalCrossThreadCalls = false;
 
             testTimeInput.Date = tab2DateSelect.Date = DateTime.Today;
             syncBtn.Focus();
@@ -99,7 +96,8 @@ namespace QualityAndOrder
             };
 
             // As a background thread it does not keep the process alive. FormClosing also aborts
-            // it, so the loop stops with the form.
+            // it, so the loop stops with the form. It starts on Load, once the form has the handle
+            // that SyncTask invokes on.
             this.syncThread = new Thread(SyncTask) { IsBackground = true };
             this.FormClosing += (param0, param1) =>
                 {
@@ -108,18 +106,25 @@ namespace QualityAndOrder
                         this.syncThread.Abort();
                     }
                 };
-            syncThread.Start();
+            this.Load += (sender, e) => syncThread.Start();
         }
 
         /// <summary>
         /// Polls the received head total every 2 seconds for whichever date testTimeInput shows at
-        /// that moment.
+        /// that moment. The controls are read and written on the UI thread; a lookup that fails is
+        /// tried again on the next round.
         /// </summary>
         private void SyncTask()
         {
             while (true)
             {
-                this.BindNumberLabel();
+                try
+                {
+                    this.Invoke(new InvokeHandler(this.BindNumberLabel));
+                }
+                catch (Exception)
+                {
+                }
                 Thread.Sleep(2000);
             }
         }
@@ -543,11 +548,13 @@ namespace QualityAndOrder
         private void commitBtn_Click(object sender, EventArgs e)
         {
             WeightBill entity = this.GetHouseDataFromUI();
+            bool alreadyHouse = entity.AlreadyHouse;
             entity.AlreadyHouse = true;
             int result = WeightBillRpc.UpdateInsertHouseAndSanctionInfo(entity);
 
             // Only a result of 1 counts as success. On success the grid, the total and the inputs
-            // are all refreshed. On failure the inputs are kept so the user can retry.
+            // are all refreshed. On failure the bill keeps its housed state and the inputs are kept
+            // so the user can retry.
             if (result == 1)
             {
                 MessageBox.Show("提交成功");
@@ -557,6 +564,7 @@ namespace QualityAndOrder
             }
             else
             {
+                entity.AlreadyHouse = alreadyHouse;
                 MessageBox.Show("提交失败", "结果", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -265,6 +265,26 @@ namespace QualityAndOrder.Tests
         }
 
         [Fact]
+        public void PollShowsTheDaysHousedTotalOnTheUiThreadAndOutlivesAFailedLookup()
+        {
+            Label label = Find<Label>("inHouseNumberLabel");
+            bool setOffUiThread = false;
+            label.TextChanged += (sender, e) => setOffUiThread |= label.InvokeRequired;
+            Find<UDatePicker>("testTimeInput").Date = null;
+            WeightBill saved = WeightBillRpc.GetWeightBillOnHousePage(5);
+            saved.AlreadyHouse = true;
+            saved.FirstWeightNumber = 7;
+            WeightBillRpc.UpdateInsertHouseAndSanctionInfo(saved);
+
+            PumpUntil(() => false, 2500);
+            Assert.Equal("0", label.Text);
+            Find<UDatePicker>("testTimeInput").Date = DateTime.Today;
+
+            Assert.True(PumpUntil(() => label.Text == "7", 5000));
+            Assert.False(setOffUiThread);
+        }
+
+        [Fact]
         public void CloseClosesTheFormAndEndsItsSyncThread()
         {
             Thread syncThread = (Thread)typeof(QualityOrderForm)
@@ -274,6 +294,17 @@ namespace QualityAndOrder.Tests
 
             Assert.True(form.IsDisposed);
             Assert.True(syncThread.Join(5000));
+        }
+
+        static bool PumpUntil(Func<bool> done, int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
         }
 
         /// <summary>
