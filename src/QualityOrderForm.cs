@@ -99,7 +99,7 @@ namespace QualityAndOrder
             // it, so the loop stops with the form. It starts on Load, once the form has the handle
             // that SyncTask invokes on.
             this.syncThread = new Thread(SyncTask) { IsBackground = true };
-            this.FormClosing += (param0, param1) =>
+            this.FormClosing += (sender, e) =>
                 {
                     if (this.syncThread.IsAlive)
                     {
