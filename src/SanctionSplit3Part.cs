@@ -28,7 +28,7 @@ namespace QualityAndOrder
 
             // Round up so a partial last row is still created; for example, 7 items give 2 full
             // rows plus 1 row holding only slot 1, so 3 rows.
-            var len = (int)list.Count / 3;
+            var len = list.Count / 3;
             if (list.Count % 3 != 0)
                 len++;
 
