@@ -624,9 +624,9 @@ namespace QualityAndOrder
                 detail.Index = entity.HouseDetails.Max(x => x.Index) + 1;
             }
 
-            Tuple<string, string> item1 = currentBtn.Tag as Tuple<string, string>;
-            entity.HogGrade_ID = long.Parse(item1.Item1);
-            entity.HogGrade_Name = item1.Item2;
+            Tuple<string, string> hogGrade = currentBtn.Tag as Tuple<string, string>;
+            entity.HogGrade_ID = long.Parse(hogGrade.Item1);
+            entity.HogGrade_Name = hogGrade.Item2;
 
             entity.FirstWeightNumber = int.Parse(numberBox.Text);
 
